@@ -1,0 +1,19 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
+
+namespace ProgBarCtl
+{
+
+    [ComImport]
+    [Guid("51623B3F-3D73-4BAF-A43C-A710DBF0C59A")]
+    [TypeLibType((short)4240)]
+    [InterfaceType((short)2)]
+    public interface __ProgressBar
+    {
+        [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
+        [DispId(1)]
+        void TileClick([In] int TileNumber, [In] int TileCount, [In] short Button);
+    }
+
+}
