@@ -6,62 +6,12 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Windows.Forms.Design;
 using stdole;
+using Font = System.Drawing.Font;
 using AxHLButton;
 using HLButton;
 
 namespace AxHLButton
 {
-    /// <summary>
-    /// Receives the control's __Button callbacks and forwards each one to the owning AxButton. The
-    /// sender passed on is always the wrapper, not this multicaster, so form handlers see the
-    /// control they subscribed to.
-    /// </summary>
-    [ClassInterface(ClassInterfaceType.None)]
-    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
-    [SuppressUnmanagedCodeSecurity]
-    internal sealed class AxButtonEventMulticaster : __Button
-    {
-        /// <summary>
-        /// Set once in the constructor and never changed. One multicaster serves exactly one
-        /// AxButton.
-        /// </summary>
-        private AxButton parent;
-
-        public AxButtonEventMulticaster(AxButton parent)
-        {
-            this.parent = parent;
-        }
-
-        void __Button.OnClickSunken()
-        {
-            this.parent.RaiseOnClickSunken(this.parent, System.EventArgs.Empty);
-        }
-
-        void __Button.OnClickEvent()
-        {
-            this.parent.RaiseOnClickEvent(this.parent, System.EventArgs.Empty);
-        }
-
-        void __Button.OnMouseUp(short button, short shift, float x, float y)
-        {
-            // A new argument object is made for every callback. Button, shift and the float
-            // coordinates are passed through as received, with no scaling.
-            this.parent.RaiseOnMouseUpEvent(this.parent, new __Button_MouseUpEvent(button, shift, x, y));
-        }
-
-        void __Button.OnMouseMove(short button, short shift, float x, float y)
-        {
-            // Move callbacks come often, and each still allocates one argument object.
-            this.parent.RaiseOnMouseMoveEvent(this.parent, new __Button_MouseMoveEvent(button, shift, x, y));
-        }
-
-        void __Button.OnMouseDown(short button, short shift, float x, float y)
-        {
-            this.parent.RaiseOnMouseDownEvent(this.parent, new __Button_MouseDownEvent(button, shift, x, y));
-        }
-    }
-
-
     /// <summary>
     /// The GUID here must match the one passed to the base constructor, or designer and runtime
     /// would name different controls.

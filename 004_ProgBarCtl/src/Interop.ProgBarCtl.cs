@@ -108,7 +108,7 @@ namespace ProgBarCtl
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             global::System.GC.SuppressFinalize(this);
         }
     }

@@ -7,7 +7,6 @@ namespace ProgBarCtl
     //     Event interface: ProgBarCtl.__ProgressBar_Event
 
     [ComVisibleAttribute(false)]
-    [TypeLibType((short)16)]
     public delegate void __ProgressBar_TileClickEventHandler([In] int TileNumber, [In] int TileCount, [In] short Button);
 
     /// <summary>

@@ -134,6 +134,90 @@ namespace HLButton
 		/// </summary>
 		[SpecialName]
 		void _VtblGap7_482();
+
+		[DispId(1745027099)]
+		bool Enabled { get; set; }
+
+		[DispId(1745027098)]
+		stdole.StdPicture MouseIcon { get; set; }
+
+		[DispId(1745027097)]
+		VBRUN.MousePointerConstants MousePointer { get; set; }
+
+		[DispId(1745027096)]
+		uint BackColor { get; set; }
+
+		[DispId(1745027095)]
+		uint BackColorOver { get; set; }
+
+		[DispId(1745027094)]
+		uint BackColorDown { get; set; }
+
+		[DispId(1745027093)]
+		BtnBackStyle BackStyle { get; set; }
+
+		[DispId(1745027092)]
+		BtnAppearance BtnAppearance { get; set; }
+
+		[DispId(1745027091)]
+		BtnSunkenEffects BtnSunkenEffects { get; set; }
+
+		[DispId(1745027090)]
+		BtnContentEffects BtnContentEffects { get; set; }
+
+		[DispId(1745027089)]
+		short Width { get; set; }
+
+		[DispId(1745027088)]
+		short Height { get; set; }
+
+		[DispId(1745027087)]
+		string Name { get; set; }
+
+		[DispId(1745027086)]
+		string Caption { get; set; }
+
+		[DispId(1745027085)]
+		string CaptionDown { get; set; }
+
+		[DispId(1745027084)]
+		stdole.StdFont CaptionFont { get; set; }
+
+		[DispId(1745027083)]
+		uint CapColor { get; set; }
+
+		[DispId(1745027082)]
+		uint CapColorOver { get; set; }
+
+		[DispId(1745027081)]
+		uint CapColorDown { get; set; }
+
+		[DispId(1745027080)]
+		picAutoFit picAutoFit { get; set; }
+
+		[DispId(1745027079)]
+		picDefaultArrange picDefaultArrange { get; set; }
+
+		[DispId(1745027078)]
+		int PicCapSpacing { get; set; }
+
+		[DispId(1745027077)]
+		uint ToolTipBackColor { get; set; }
+
+		[DispId(1745027076)]
+		uint ToolTipForeColor { get; set; }
+
+		[DispId(1745027075)]
+		string ToolTipText { get; set; }
+
+		[DispId(1745027074)]
+		stdole.StdPicture Picture { get; set; }
+
+		[DispId(1745027073)]
+		stdole.StdPicture PictureOver { get; set; }
+
+		[DispId(1745027072)]
+		stdole.StdPicture PictureDown { get; set; }
 	}
 
 	[ComImport]
@@ -167,24 +251,19 @@ namespace HLButton
 		void MouseUp([In,Out] ref short Button, [In,Out] ref short Shift, [In,Out] ref float X, [In,Out] ref float Y);
 	}
 
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[ComVisible(false)]
 	public delegate void __Button_ClickEventHandler();
 
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[ComVisible(false)]
 	public delegate void __Button_ClickSunkenEventHandler();
 
 	[ComVisible(false)]
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	public delegate void __Button_MouseDownEventHandler([In,Out] ref short Button, [In,Out] ref short Shift, [In,Out] ref float X, [In,Out] ref float Y);
 
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	[ComVisible(false)]
 	public delegate void __Button_MouseMoveEventHandler([In,Out] ref short Button, [In,Out] ref short Shift, [In,Out] ref float X, [In,Out] ref float Y);
 
 	[ComVisible(false)]
-	[TypeLibType(TypeLibTypeFlags.FHidden)]
 	public delegate void __Button_MouseUpEventHandler([In,Out] ref short Button, [In,Out] ref short Shift, [In,Out] ref float X, [In,Out] ref float Y);
 
 	[Guid("1934D233-B3ED-11D4-BD44-9AFBC85D1F31")]

@@ -610,7 +610,7 @@ internal sealed partial class __FlexComboBox_EventProvider : __FlexComboBox_Even
     /// not run a second time on the finalizer thread.
     /// </summary>
     public void Dispose() {
-        Finalize();
+        Cleanup();
         GC.SuppressFinalize(this);
     }
 }

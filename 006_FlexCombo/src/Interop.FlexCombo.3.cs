@@ -34,6 +34,39 @@ namespace FlexCombo
         public virtual extern System.Collections.IEnumerator GetEnumerator();
     }
 
+    /// <summary>
+    /// The CoClass attribute lets callers write new FlexComboBox(), which creates
+    /// FlexComboBoxClass through this interface.
+    /// </summary>
+    [ComImport]
+    [CoClass(typeof(FlexComboBoxClass))]
+    [Guid("49DAB99B-2F5E-11D5-993D-005004EB7E3F")]
+    public interface FlexComboBox : _FlexComboBox, __FlexComboBox_Event
+    {
+    }
+
+    /// <summary>
+    /// The .NET view of the __FlexComboBox source interface. ComEventInterface names the provider
+    /// that turns adding and removing a handler into Advise and Unadvise on the control.
+    /// </summary>
+    [ComVisible(false)]
+    [ComEventInterface(typeof(__FlexComboBox), typeof(__FlexComboBox_EventProvider))]
+    public interface __FlexComboBox_Event
+    {
+        event __FlexComboBox_KeyDownEventHandler KeyDown;
+        event __FlexComboBox_KeyPressEventHandler KeyPress;
+        event __FlexComboBox_KeyUpEventHandler KeyUp;
+        event __FlexComboBox_MouseDownEventHandler MouseDown;
+        event __FlexComboBox_MouseMoveEventHandler MouseMove;
+        event __FlexComboBox_MouseUpEventHandler MouseUp;
+        event __FlexComboBox_DblClickEventHandler DblClick;
+        event __FlexComboBox_ClickEventHandler Click;
+        event __FlexComboBox_ChangeEventHandler Change;
+        event __FlexComboBox_ButtonClickEventHandler ButtonClick;
+        event __FlexComboBox_PopUpItemsEventHandler PopUpItems;
+        event __FlexComboBox_PopUpItemsClickEventHandler PopUpItemsClick;
+    }
+
     [ComImport]
     [Guid("49DAB99B-2F5E-11D5-993D-005004EB7E3F")]
     [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
@@ -100,6 +133,108 @@ namespace FlexCombo
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
         string Version();
+        [DispId(1073938432)]
+        ListCollection List { get; set; }
+        [DispId(1745027121)]
+        bool MultiSelect { get; set; }
+        [DispId(1745027120)]
+        short Columns { get; set; }
+        [DispId(1745027119)]
+        enumListStyle ListStyle { get; set; }
+        [DispId(1745027118)]
+        short ItemHeight { get; set; }
+        [DispId(1745027117)]
+        uint BackColorUnselected { get; set; }
+        [DispId(1745027116)]
+        uint ForeColorDisabeled { get; set; }
+        [DispId(1745027115)]
+        uint BackColorDisabeled { get; set; }
+        [DispId(1745027114)]
+        uint ForeColorSelected { get; set; }
+        [DispId(1745027113)]
+        uint BackColorSelected { get; set; }
+        [DispId(1745027112)]
+        stdole.StdFont FontDisabeled { get; set; }
+        [DispId(1745027111)]
+        stdole.StdFont FontUnselected { get; set; }
+        [DispId(1745027110)]
+        enumAppearance Appearance { get; set; }
+        [DispId(1745027109)]
+        object ListIndex { get; set; }
+        [DispId(1745027108)]
+        stdole.StdFont FontSelected { get; set; }
+        [DispId(1745027107)]
+        bool CausesValidation { get; set; }
+        [DispId(1745027106)]
+        enumAlignMent Alignment { get; set; }
+        [DispId(1745027105)]
+        bool Enabled { get; set; }
+        [DispId(1745027104)]
+        bool ExactMatch { get; set; }
+        [DispId(1745027103)]
+        uint ForeColorUnselected { get; set; }
+        [DispId(1745027102)]
+        string Text { get; set; }
+        [DispId(1745027101)]
+        uint BackColorPicture { get; set; }
+        [DispId(1745027100)]
+        short LineWidth { get; set; }
+        [DispId(1745027099)]
+        enumAppearance SelectedAppearence { get; set; }
+        [DispId(1745027098)]
+        bool ListExitOnSelection { get; set; }
+        [DispId(1745027097)]
+        bool MousePreSelector { get; set; }
+        [DispId(1745027096)]
+        bool DataChanged { get; set; }
+        [DispId(1745027095)]
+        bool CopyColorItemsToIcons { get; set; }
+        [DispId(1745027094)]
+        enumDropDownStyle DropDownStyle { get; set; }
+        [DispId(1745027093)]
+        short ListHeight { get; set; }
+        [DispId(1745027092)]
+        short ListWidth { get; set; }
+        [DispId(1745027091)]
+        uint ForeColorComboText { get; set; }
+        [DispId(1745027090)]
+        uint BackColorComboText { get; set; }
+        [DispId(1745027089)]
+        stdole.StdFont ComboTxtFont { get; set; }
+        [DispId(1745027088)]
+        uint ButtonColor { get; set; }
+        [DispId(1745027087)]
+        bool ListOpenOnFocus { get; set; }
+        [DispId(1745027086)]
+        bool ListCloseOnSelection { get; set; }
+        [DispId(1745027085)]
+        bool IntegralHeight { get; set; }
+        [DispId(1745027084)]
+        bool AutoSelectItem { get; set; }
+        [DispId(1745027083)]
+        enumSort Sort { get; set; }
+        [DispId(1745027082)]
+        bool NoDeSelect { get; set; }
+        [DispId(1745027081)]
+        short ItemWidth { get; set; }
+        [DispId(1745027080)]
+        bool Locked { get; set; }
+        [DispId(1745027079)]
+        short MousePointer { get; set; }
+        [DispId(1745027078)]
+        stdole.StdPicture MouseIcon { get; set; }
+        [DispId(1745027077)]
+        int SelLength { get; set; }
+        [DispId(1745027076)]
+        int SelStart { get; set; }
+        [DispId(1745027075)]
+        string SelText { get; set; }
+        [DispId(1745027074)]
+        int TopIndex { get; set; }
+        [DispId(1745027073)]
+        bool ComboOpen { get; set; }
+        [DispId(1745027072)]
+        bool FreeMemoryOnExit { get; set; }
     }
 
     [ComImport]
@@ -188,51 +323,39 @@ namespace FlexCombo
     /// by-reference arguments, so handlers can write values back to the control.
     /// </summary>
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void __FlexComboBox_ButtonClickEventHandler([In, Out] ref bool Cancel);
 
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void __FlexComboBox_ChangeEventHandler();
 
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void __FlexComboBox_ClickEventHandler();
 
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void __FlexComboBox_DblClickEventHandler();
 
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void __FlexComboBox_KeyDownEventHandler([In, Out] ref short KeyCode, [In, Out] ref short Shift);
 
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void __FlexComboBox_KeyPressEventHandler([In, Out] ref short KeyAscii);
 
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void __FlexComboBox_KeyUpEventHandler([In, Out] ref short KeyCode, [In, Out] ref short Shift);
 
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void __FlexComboBox_MouseDownEventHandler([In, Out] ref short Button, [In, Out] ref short Shift, [In, Out] ref float X, [In, Out] ref float Y);
 
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void __FlexComboBox_MouseMoveEventHandler([In, Out] ref short Button, [In, Out] ref short Shift, [In, Out] ref float X, [In, Out] ref float Y, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string ListItem);
 
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public delegate void __FlexComboBox_MouseUpEventHandler([In, Out] ref short Button, [In, Out] ref short Shift, [In, Out] ref float X, [In, Out] ref float Y);
 
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void __FlexComboBox_PopUpItemsClickEventHandler([In, Out] ref short MenuIndex, [In, Out] ref int ListItem);
 
     [ComVisible(false)]
-    [TypeLibType(TypeLibTypeFlags.FHidden)]
     public delegate void __FlexComboBox_PopUpItemsEventHandler([In, Out] ref Array MenuItemsArray, [In, Out] ref int ListItem);
 
     /// <summary>
