@@ -810,8 +810,8 @@ namespace AxHLButton
         public event __Button_MouseDownEventHandler MouseDownEvent;
 
         /// <summary>
-        /// Raised from the control's OnClickSunken callback, which is a separate callback from
-        /// OnClickEvent.
+        /// Raised from the control's ClickSunken callback, which is a separate callback from
+        /// Click.
         /// </summary>
         public event EventHandler ClickSunken;
 
