@@ -125,6 +125,8 @@ public class FlexComboTests
         __FlexComboBox_Event events = new __FlexComboBox_EventProvider(control);
         int changes = 0;
         __FlexComboBox_ChangeEventHandler twice = () => changes++;
+        events.Change -= twice;
+        Assert.Empty(control.Requests);
         events.Change += twice;
         events.DblClick += () => { };
         events.Change += twice;

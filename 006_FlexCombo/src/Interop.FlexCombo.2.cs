@@ -75,7 +75,7 @@ internal sealed partial class __FlexComboBox_EventProvider : __FlexComboBox_Even
         lock (this) {
             // The count is taken before any removal. c > 1 below therefore means other helpers, of
             // any event, remain after this one is removed.
-            int c = m_aEventSinkHelpers.Count;
+            int c = m_aEventSinkHelpers?.Count ?? 0;
             int d = 0;
             if (0 < c) {
                 do {
@@ -133,7 +133,7 @@ internal sealed partial class __FlexComboBox_EventProvider : __FlexComboBox_Even
     /// </summary>
     public void remove_PopUpItems(__FlexComboBox_PopUpItemsEventHandler b) {
         lock (this) {
-            int c = m_aEventSinkHelpers.Count;
+            int c = m_aEventSinkHelpers?.Count ?? 0;
             int d = 0;
             if (0 < c) {
                 do {
@@ -179,7 +179,7 @@ internal sealed partial class __FlexComboBox_EventProvider : __FlexComboBox_Even
     /// </summary>
     public void remove_ButtonClick(__FlexComboBox_ButtonClickEventHandler b) {
         lock (this) {
-            int c = m_aEventSinkHelpers.Count;
+            int c = m_aEventSinkHelpers?.Count ?? 0;
             int d = 0;
             if (0 < c) {
                 do {
@@ -224,7 +224,7 @@ internal sealed partial class __FlexComboBox_EventProvider : __FlexComboBox_Even
     /// </summary>
     public void remove_Change(__FlexComboBox_ChangeEventHandler b) {
         lock (this) {
-            int c = m_aEventSinkHelpers.Count;
+            int c = m_aEventSinkHelpers?.Count ?? 0;
             int d = 0;
             if (0 < c) {
                 do {
@@ -268,7 +268,7 @@ internal sealed partial class __FlexComboBox_EventProvider : __FlexComboBox_Even
     /// </summary>
     public void remove_Click(__FlexComboBox_ClickEventHandler b) {
         lock (this) {
-            int c = m_aEventSinkHelpers.Count;
+            int c = m_aEventSinkHelpers?.Count ?? 0;
             int d = 0;
             if (0 < c) {
                 do {
@@ -312,7 +312,7 @@ internal sealed partial class __FlexComboBox_EventProvider : __FlexComboBox_Even
     /// </summary>
     public void remove_DblClick(__FlexComboBox_DblClickEventHandler b) {
         lock (this) {
-            int c = m_aEventSinkHelpers.Count;
+            int c = m_aEventSinkHelpers?.Count ?? 0;
             int d = 0;
             if (0 < c) {
                 do {
@@ -356,7 +356,7 @@ internal sealed partial class __FlexComboBox_EventProvider : __FlexComboBox_Even
     /// </summary>
     public void remove_MouseUp(__FlexComboBox_MouseUpEventHandler b) {
         lock (this) {
-            int c = m_aEventSinkHelpers.Count;
+            int c = m_aEventSinkHelpers?.Count ?? 0;
             int d = 0;
             if (0 < c) {
                 do {
@@ -400,7 +400,7 @@ internal sealed partial class __FlexComboBox_EventProvider : __FlexComboBox_Even
     /// </summary>
     public void remove_MouseMove(__FlexComboBox_MouseMoveEventHandler b) {
         lock (this) {
-            int c = m_aEventSinkHelpers.Count;
+            int c = m_aEventSinkHelpers?.Count ?? 0;
             int d = 0;
             if (0 < c) {
                 do {
@@ -444,7 +444,7 @@ internal sealed partial class __FlexComboBox_EventProvider : __FlexComboBox_Even
     /// </summary>
     public void remove_MouseDown(__FlexComboBox_MouseDownEventHandler b) {
         lock (this) {
-            int c = m_aEventSinkHelpers.Count;
+            int c = m_aEventSinkHelpers?.Count ?? 0;
             int d = 0;
             if (0 < c) {
                 do {
@@ -488,7 +488,7 @@ internal sealed partial class __FlexComboBox_EventProvider : __FlexComboBox_Even
     /// </summary>
     public void remove_KeyUp(__FlexComboBox_KeyUpEventHandler b) {
         lock (this) {
-            int c = m_aEventSinkHelpers.Count;
+            int c = m_aEventSinkHelpers?.Count ?? 0;
             int d = 0;
             if (0 < c) {
                 do {
@@ -532,7 +532,7 @@ internal sealed partial class __FlexComboBox_EventProvider : __FlexComboBox_Even
     /// </summary>
     public void remove_KeyPress(__FlexComboBox_KeyPressEventHandler b) {
         lock (this) {
-            int c = m_aEventSinkHelpers.Count;
+            int c = m_aEventSinkHelpers?.Count ?? 0;
             int d = 0;
             if (0 < c) {
                 do {
@@ -576,7 +576,7 @@ internal sealed partial class __FlexComboBox_EventProvider : __FlexComboBox_Even
     /// </summary>
     public void remove_KeyDown(__FlexComboBox_KeyDownEventHandler b) {
         lock (this) {
-            int c = m_aEventSinkHelpers.Count;
+            int c = m_aEventSinkHelpers?.Count ?? 0;
             int d = 0;
             if (0 < c) {
                 do {
