@@ -78,8 +78,8 @@ internal sealed partial class __FlexComboBox_EventProvider {
                 return;
             }
             try {
-                foreach (__FlexComboBox_SinkHelper b in m_aEventSinkHelpers) {
-                    m_ConnectionPoint.Unadvise(b.m_dwCookie);
+                foreach (__FlexComboBox_SinkHelper helper in m_aEventSinkHelpers) {
+                    m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                 }
                 System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
             } catch (Exception) {

@@ -25,8 +25,8 @@ internal sealed partial class __FlexComboBox_EventProvider : __FlexComboBox_Even
     /// handler is subscribed.
     /// </summary>
     private void Init() {
-        System.Runtime.InteropServices.UCOMIConnectionPoint b = null;
-        var c = new Guid(
+        System.Runtime.InteropServices.UCOMIConnectionPoint connectionPoint = null;
+        var iid = new Guid(
             new byte[] {
                 0xa1, 0xb9, 0xda, 0x49, 0x5e, 
                 0x2f, 0xd5, 0x11, 0x99, 0x3d, 
@@ -36,8 +36,8 @@ internal sealed partial class __FlexComboBox_EventProvider : __FlexComboBox_Even
 
         // FindConnectionPoint takes the interface id by ref, so the GUID must sit in a local
         // variable rather than be passed inline.
-        m_ConnectionPointContainer.FindConnectionPoint(ref c, out b);
-        m_ConnectionPoint = b;
+        m_ConnectionPointContainer.FindConnectionPoint(ref iid, out connectionPoint);
+        m_ConnectionPoint = connectionPoint;
         // A new list is made on every Init. Any helpers from before a full release are not carried
         // over.
         m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -47,22 +47,22 @@ internal sealed partial class __FlexComboBox_EventProvider : __FlexComboBox_Even
     /// Each handler gets its own sink helper and its own Advise call. Adding the same delegate
     /// twice makes two independent subscriptions with different cookies.
     /// </summary>
-    public void add_PopUpItemsClick(__FlexComboBox_PopUpItemsClickEventHandler b) {
+    public void add_PopUpItemsClick(__FlexComboBox_PopUpItemsClickEventHandler handler) {
         lock (this) {
             // This is also true after the last handler was removed, because removal clears the
             // connection point. The next add then re-runs Init.
             if (m_ConnectionPoint is null) {
                 Init();
             }
-            __FlexComboBox_SinkHelper c = new();
-            m_ConnectionPoint.Advise(c, out int d);
+            __FlexComboBox_SinkHelper helper = new();
+            m_ConnectionPoint.Advise(helper, out int cookie);
             // The cookie from Advise is the only key Unadvise accepts, so it is stored on the
             // helper that owns it.
-            c.m_dwCookie = d;
+            helper.m_dwCookie = cookie;
             // Only this event's delegate is set on the helper. Its other delegate fields stay
             // null, which lets each remove method skip helpers that belong to other events.
-            c.m_PopUpItemsClickDelegate = b;
-            m_aEventSinkHelpers.Add(c);
+            helper.m_PopUpItemsClickDelegate = handler;
+            m_aEventSinkHelpers.Add(helper);
         }
     }
 
@@ -71,29 +71,29 @@ internal sealed partial class __FlexComboBox_EventProvider : __FlexComboBox_Even
     /// event type equals the argument. An empty list or a delegate that matches nothing leaves
     /// everything unchanged.
     /// </summary>
-    public void remove_PopUpItemsClick(__FlexComboBox_PopUpItemsClickEventHandler b) {
+    public void remove_PopUpItemsClick(__FlexComboBox_PopUpItemsClickEventHandler handler) {
         lock (this) {
-            // The count is taken before any removal. c > 1 below therefore means other helpers, of
-            // any event, remain after this one is removed.
-            int c = m_aEventSinkHelpers?.Count ?? 0;
-            int d = 0;
-            if (0 < c) {
+            // The count is taken before any removal. count > 1 below therefore means other
+            // helpers, of any event, remain after this one is removed.
+            int count = m_aEventSinkHelpers?.Count ?? 0;
+            int index = 0;
+            if (0 < count) {
                 do {
-                    __FlexComboBox_SinkHelper e = (__FlexComboBox_SinkHelper)m_aEventSinkHelpers[d];
+                    __FlexComboBox_SinkHelper helper = (__FlexComboBox_SinkHelper)m_aEventSinkHelpers[index];
                     // Delegate Equals compares target and method, so an equivalent delegate
                     // created anew still matches. The null check skips helpers made for other
                     // events.
-                    if (e.m_PopUpItemsClickDelegate is not null && e.m_PopUpItemsClickDelegate.Equals(b)) {
+                    if (helper.m_PopUpItemsClickDelegate is not null && helper.m_PopUpItemsClickDelegate.Equals(handler)) {
                         // Removing shifts later items down one index. The loop breaks right after
                         // this, so the stale index and count are never used again.
-                        m_aEventSinkHelpers.RemoveAt(d);
+                        m_aEventSinkHelpers.RemoveAt(index);
                         // Unadvise comes before any release because it needs the live connection
                         // point.
-                        m_ConnectionPoint.Unadvise(e.m_dwCookie);
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
                         // Example: with three helpers and a match at index 1, that helper is
                         // dropped and two remain, so the connection point stays. With one helper,
-                        // c is 1 and the else branch runs.
-                        if (c > 1) {
+                        // count is 1 and the else branch runs.
+                        if (count > 1) {
                             break;
                         } else {
                             // This was the last helper, so the connection point is released and
@@ -104,8 +104,8 @@ internal sealed partial class __FlexComboBox_EventProvider : __FlexComboBox_Even
                             break;
                         }
                     }
-                    d++;
-                } while (d < c);
+                    index++;
+                } while (index < count);
             }
         }
     }
@@ -114,16 +114,16 @@ internal sealed partial class __FlexComboBox_EventProvider : __FlexComboBox_Even
     /// This follows the same pattern as add_PopUpItemsClick: one helper and one Advise per handler,
     /// with Init run lazily.
     /// </summary>
-    public void add_PopUpItems(__FlexComboBox_PopUpItemsEventHandler b) {
+    public void add_PopUpItems(__FlexComboBox_PopUpItemsEventHandler handler) {
         lock (this) {
             if (m_ConnectionPoint is null) {
                 Init();
             }
-            __FlexComboBox_SinkHelper c = new();
-            m_ConnectionPoint.Advise(c, out int d);
-            c.m_dwCookie = d;
-            c.m_PopUpItemsDelegate = b;
-            m_aEventSinkHelpers.Add(c);
+            __FlexComboBox_SinkHelper helper = new();
+            m_ConnectionPoint.Advise(helper, out int cookie);
+            helper.m_dwCookie = cookie;
+            helper.m_PopUpItemsDelegate = handler;
+            m_aEventSinkHelpers.Add(helper);
         }
     }
 
@@ -131,17 +131,17 @@ internal sealed partial class __FlexComboBox_EventProvider : __FlexComboBox_Even
     /// This follows the same rules as remove_PopUpItemsClick: only the first match goes, and
     /// everything is released when the list held one helper.
     /// </summary>
-    public void remove_PopUpItems(__FlexComboBox_PopUpItemsEventHandler b) {
+    public void remove_PopUpItems(__FlexComboBox_PopUpItemsEventHandler handler) {
         lock (this) {
-            int c = m_aEventSinkHelpers?.Count ?? 0;
-            int d = 0;
-            if (0 < c) {
+            int count = m_aEventSinkHelpers?.Count ?? 0;
+            int index = 0;
+            if (0 < count) {
                 do {
-                    __FlexComboBox_SinkHelper e = (__FlexComboBox_SinkHelper)m_aEventSinkHelpers[d];
-                    if (e.m_PopUpItemsDelegate is not null && e.m_PopUpItemsDelegate.Equals(b)) {
-                        m_aEventSinkHelpers.RemoveAt(d);
-                        m_ConnectionPoint.Unadvise(e.m_dwCookie);
-                        if (c > 1) {
+                    __FlexComboBox_SinkHelper helper = (__FlexComboBox_SinkHelper)m_aEventSinkHelpers[index];
+                    if (helper.m_PopUpItemsDelegate is not null && helper.m_PopUpItemsDelegate.Equals(handler)) {
+                        m_aEventSinkHelpers.RemoveAt(index);
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        if (count > 1) {
                             break;
                         } else {
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -150,8 +150,8 @@ internal sealed partial class __FlexComboBox_EventProvider : __FlexComboBox_Even
                             break;
                         }
                     }
-                    d++;
-                } while (d < c);
+                    index++;
+                } while (index < count);
             }
         }
     }
@@ -160,16 +160,16 @@ internal sealed partial class __FlexComboBox_EventProvider : __FlexComboBox_Even
     /// Same subscription pattern as the other add methods. Only m_ButtonClickDelegate is set on the
     /// helper.
     /// </summary>
-    public void add_ButtonClick(__FlexComboBox_ButtonClickEventHandler b) {
+    public void add_ButtonClick(__FlexComboBox_ButtonClickEventHandler handler) {
         lock (this) {
             if (m_ConnectionPoint is null) {
                 Init();
             }
-            __FlexComboBox_SinkHelper c = new();
-            m_ConnectionPoint.Advise(c, out int d);
-            c.m_dwCookie = d;
-            c.m_ButtonClickDelegate = b;
-            m_aEventSinkHelpers.Add(c);
+            __FlexComboBox_SinkHelper helper = new();
+            m_ConnectionPoint.Advise(helper, out int cookie);
+            helper.m_dwCookie = cookie;
+            helper.m_ButtonClickDelegate = handler;
+            m_aEventSinkHelpers.Add(helper);
         }
     }
 
@@ -177,17 +177,17 @@ internal sealed partial class __FlexComboBox_EventProvider : __FlexComboBox_Even
     /// Same removal rules as the other remove methods. Only helpers carrying a ButtonClick delegate
     /// can match.
     /// </summary>
-    public void remove_ButtonClick(__FlexComboBox_ButtonClickEventHandler b) {
+    public void remove_ButtonClick(__FlexComboBox_ButtonClickEventHandler handler) {
         lock (this) {
-            int c = m_aEventSinkHelpers?.Count ?? 0;
-            int d = 0;
-            if (0 < c) {
+            int count = m_aEventSinkHelpers?.Count ?? 0;
+            int index = 0;
+            if (0 < count) {
                 do {
-                    __FlexComboBox_SinkHelper e = (__FlexComboBox_SinkHelper)m_aEventSinkHelpers[d];
-                    if (e.m_ButtonClickDelegate is not null && e.m_ButtonClickDelegate.Equals(b)) {
-                        m_aEventSinkHelpers.RemoveAt(d);
-                        m_ConnectionPoint.Unadvise(e.m_dwCookie);
-                        if (c > 1) {
+                    __FlexComboBox_SinkHelper helper = (__FlexComboBox_SinkHelper)m_aEventSinkHelpers[index];
+                    if (helper.m_ButtonClickDelegate is not null && helper.m_ButtonClickDelegate.Equals(handler)) {
+                        m_aEventSinkHelpers.RemoveAt(index);
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        if (count > 1) {
                             break;
                         } else {
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -196,8 +196,8 @@ internal sealed partial class __FlexComboBox_EventProvider : __FlexComboBox_Even
                             break;
                         }
                     }
-                    d++;
-                } while (d < c);
+                    index++;
+                } while (index < count);
             }
         }
     }
@@ -205,16 +205,16 @@ internal sealed partial class __FlexComboBox_EventProvider : __FlexComboBox_Even
     /// <summary>
     /// Same subscription pattern. Only m_ChangeDelegate is set on the new helper.
     /// </summary>
-    public void add_Change(__FlexComboBox_ChangeEventHandler b) {
+    public void add_Change(__FlexComboBox_ChangeEventHandler handler) {
         lock (this) {
             if (m_ConnectionPoint is null) {
                 Init();
             }
-            __FlexComboBox_SinkHelper c = new();
-            m_ConnectionPoint.Advise(c, out int d);
-            c.m_dwCookie = d;
-            c.m_ChangeDelegate = b;
-            m_aEventSinkHelpers.Add(c);
+            __FlexComboBox_SinkHelper helper = new();
+            m_ConnectionPoint.Advise(helper, out int cookie);
+            helper.m_dwCookie = cookie;
+            helper.m_ChangeDelegate = handler;
+            m_aEventSinkHelpers.Add(helper);
         }
     }
 
@@ -222,17 +222,17 @@ internal sealed partial class __FlexComboBox_EventProvider : __FlexComboBox_Even
     /// Same removal rules. Only the first helper whose Change delegate equals the argument is
     /// removed.
     /// </summary>
-    public void remove_Change(__FlexComboBox_ChangeEventHandler b) {
+    public void remove_Change(__FlexComboBox_ChangeEventHandler handler) {
         lock (this) {
-            int c = m_aEventSinkHelpers?.Count ?? 0;
-            int d = 0;
-            if (0 < c) {
+            int count = m_aEventSinkHelpers?.Count ?? 0;
+            int index = 0;
+            if (0 < count) {
                 do {
-                    __FlexComboBox_SinkHelper e = (__FlexComboBox_SinkHelper)m_aEventSinkHelpers[d];
-                    if (e.m_ChangeDelegate is not null && e.m_ChangeDelegate.Equals(b)) {
-                        m_aEventSinkHelpers.RemoveAt(d);
-                        m_ConnectionPoint.Unadvise(e.m_dwCookie);
-                        if (c > 1) {
+                    __FlexComboBox_SinkHelper helper = (__FlexComboBox_SinkHelper)m_aEventSinkHelpers[index];
+                    if (helper.m_ChangeDelegate is not null && helper.m_ChangeDelegate.Equals(handler)) {
+                        m_aEventSinkHelpers.RemoveAt(index);
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        if (count > 1) {
                             break;
                         } else {
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -241,8 +241,8 @@ internal sealed partial class __FlexComboBox_EventProvider : __FlexComboBox_Even
                             break;
                         }
                     }
-                    d++;
-                } while (d < c);
+                    index++;
+                } while (index < count);
             }
         }
     }
@@ -250,33 +250,33 @@ internal sealed partial class __FlexComboBox_EventProvider : __FlexComboBox_Even
     /// <summary>
     /// Same subscription pattern. Only m_ClickDelegate is set on the new helper.
     /// </summary>
-    public void add_Click(__FlexComboBox_ClickEventHandler b) {
+    public void add_Click(__FlexComboBox_ClickEventHandler handler) {
         lock (this) {
             if (m_ConnectionPoint is null) {
                 Init();
             }
-            __FlexComboBox_SinkHelper c = new();
-            m_ConnectionPoint.Advise(c, out int d);
-            c.m_dwCookie = d;
-            c.m_ClickDelegate = b;
-            m_aEventSinkHelpers.Add(c);
+            __FlexComboBox_SinkHelper helper = new();
+            m_ConnectionPoint.Advise(helper, out int cookie);
+            helper.m_dwCookie = cookie;
+            helper.m_ClickDelegate = handler;
+            m_aEventSinkHelpers.Add(helper);
         }
     }
 
     /// <summary>
     /// Same removal rules, applied to the Click delegate.
     /// </summary>
-    public void remove_Click(__FlexComboBox_ClickEventHandler b) {
+    public void remove_Click(__FlexComboBox_ClickEventHandler handler) {
         lock (this) {
-            int c = m_aEventSinkHelpers?.Count ?? 0;
-            int d = 0;
-            if (0 < c) {
+            int count = m_aEventSinkHelpers?.Count ?? 0;
+            int index = 0;
+            if (0 < count) {
                 do {
-                    __FlexComboBox_SinkHelper e = (__FlexComboBox_SinkHelper)m_aEventSinkHelpers[d];
-                    if (e.m_ClickDelegate is not null && e.m_ClickDelegate.Equals(b)) {
-                        m_aEventSinkHelpers.RemoveAt(d);
-                        m_ConnectionPoint.Unadvise(e.m_dwCookie);
-                        if (c > 1) {
+                    __FlexComboBox_SinkHelper helper = (__FlexComboBox_SinkHelper)m_aEventSinkHelpers[index];
+                    if (helper.m_ClickDelegate is not null && helper.m_ClickDelegate.Equals(handler)) {
+                        m_aEventSinkHelpers.RemoveAt(index);
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        if (count > 1) {
                             break;
                         } else {
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -285,8 +285,8 @@ internal sealed partial class __FlexComboBox_EventProvider : __FlexComboBox_Even
                             break;
                         }
                     }
-                    d++;
-                } while (d < c);
+                    index++;
+                } while (index < count);
             }
         }
     }
@@ -294,33 +294,33 @@ internal sealed partial class __FlexComboBox_EventProvider : __FlexComboBox_Even
     /// <summary>
     /// Same subscription pattern, for DblClick.
     /// </summary>
-    public void add_DblClick(__FlexComboBox_DblClickEventHandler b) {
+    public void add_DblClick(__FlexComboBox_DblClickEventHandler handler) {
         lock (this) {
             if (m_ConnectionPoint is null) {
                 Init();
             }
-            __FlexComboBox_SinkHelper c = new();
-            m_ConnectionPoint.Advise(c, out int d);
-            c.m_dwCookie = d;
-            c.m_DblClickDelegate = b;
-            m_aEventSinkHelpers.Add(c);
+            __FlexComboBox_SinkHelper helper = new();
+            m_ConnectionPoint.Advise(helper, out int cookie);
+            helper.m_dwCookie = cookie;
+            helper.m_DblClickDelegate = handler;
+            m_aEventSinkHelpers.Add(helper);
         }
     }
 
     /// <summary>
     /// Same removal rules, applied to the DblClick delegate.
     /// </summary>
-    public void remove_DblClick(__FlexComboBox_DblClickEventHandler b) {
+    public void remove_DblClick(__FlexComboBox_DblClickEventHandler handler) {
         lock (this) {
-            int c = m_aEventSinkHelpers?.Count ?? 0;
-            int d = 0;
-            if (0 < c) {
+            int count = m_aEventSinkHelpers?.Count ?? 0;
+            int index = 0;
+            if (0 < count) {
                 do {
-                    __FlexComboBox_SinkHelper e = (__FlexComboBox_SinkHelper)m_aEventSinkHelpers[d];
-                    if (e.m_DblClickDelegate is not null && e.m_DblClickDelegate.Equals(b)) {
-                        m_aEventSinkHelpers.RemoveAt(d);
-                        m_ConnectionPoint.Unadvise(e.m_dwCookie);
-                        if (c > 1) {
+                    __FlexComboBox_SinkHelper helper = (__FlexComboBox_SinkHelper)m_aEventSinkHelpers[index];
+                    if (helper.m_DblClickDelegate is not null && helper.m_DblClickDelegate.Equals(handler)) {
+                        m_aEventSinkHelpers.RemoveAt(index);
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        if (count > 1) {
                             break;
                         } else {
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -329,8 +329,8 @@ internal sealed partial class __FlexComboBox_EventProvider : __FlexComboBox_Even
                             break;
                         }
                     }
-                    d++;
-                } while (d < c);
+                    index++;
+                } while (index < count);
             }
         }
     }
@@ -338,33 +338,33 @@ internal sealed partial class __FlexComboBox_EventProvider : __FlexComboBox_Even
     /// <summary>
     /// Same subscription pattern, for MouseUp.
     /// </summary>
-    public void add_MouseUp(__FlexComboBox_MouseUpEventHandler b) {
+    public void add_MouseUp(__FlexComboBox_MouseUpEventHandler handler) {
         lock (this) {
             if (m_ConnectionPoint is null) {
                 Init();
             }
-            __FlexComboBox_SinkHelper c = new();
-            m_ConnectionPoint.Advise(c, out int d);
-            c.m_dwCookie = d;
-            c.m_MouseUpDelegate = b;
-            m_aEventSinkHelpers.Add(c);
+            __FlexComboBox_SinkHelper helper = new();
+            m_ConnectionPoint.Advise(helper, out int cookie);
+            helper.m_dwCookie = cookie;
+            helper.m_MouseUpDelegate = handler;
+            m_aEventSinkHelpers.Add(helper);
         }
     }
 
     /// <summary>
     /// Same removal rules, applied to the MouseUp delegate.
     /// </summary>
-    public void remove_MouseUp(__FlexComboBox_MouseUpEventHandler b) {
+    public void remove_MouseUp(__FlexComboBox_MouseUpEventHandler handler) {
         lock (this) {
-            int c = m_aEventSinkHelpers?.Count ?? 0;
-            int d = 0;
-            if (0 < c) {
+            int count = m_aEventSinkHelpers?.Count ?? 0;
+            int index = 0;
+            if (0 < count) {
                 do {
-                    __FlexComboBox_SinkHelper e = (__FlexComboBox_SinkHelper)m_aEventSinkHelpers[d];
-                    if (e.m_MouseUpDelegate is not null && e.m_MouseUpDelegate.Equals(b)) {
-                        m_aEventSinkHelpers.RemoveAt(d);
-                        m_ConnectionPoint.Unadvise(e.m_dwCookie);
-                        if (c > 1) {
+                    __FlexComboBox_SinkHelper helper = (__FlexComboBox_SinkHelper)m_aEventSinkHelpers[index];
+                    if (helper.m_MouseUpDelegate is not null && helper.m_MouseUpDelegate.Equals(handler)) {
+                        m_aEventSinkHelpers.RemoveAt(index);
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        if (count > 1) {
                             break;
                         } else {
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -373,8 +373,8 @@ internal sealed partial class __FlexComboBox_EventProvider : __FlexComboBox_Even
                             break;
                         }
                     }
-                    d++;
-                } while (d < c);
+                    index++;
+                } while (index < count);
             }
         }
     }
@@ -382,33 +382,33 @@ internal sealed partial class __FlexComboBox_EventProvider : __FlexComboBox_Even
     /// <summary>
     /// Same subscription pattern, for MouseMove.
     /// </summary>
-    public void add_MouseMove(__FlexComboBox_MouseMoveEventHandler b) {
+    public void add_MouseMove(__FlexComboBox_MouseMoveEventHandler handler) {
         lock (this) {
             if (m_ConnectionPoint is null) {
                 Init();
             }
-            __FlexComboBox_SinkHelper c = new();
-            m_ConnectionPoint.Advise(c, out int d);
-            c.m_dwCookie = d;
-            c.m_MouseMoveDelegate = b;
-            m_aEventSinkHelpers.Add(c);
+            __FlexComboBox_SinkHelper helper = new();
+            m_ConnectionPoint.Advise(helper, out int cookie);
+            helper.m_dwCookie = cookie;
+            helper.m_MouseMoveDelegate = handler;
+            m_aEventSinkHelpers.Add(helper);
         }
     }
 
     /// <summary>
     /// Same removal rules, applied to the MouseMove delegate.
     /// </summary>
-    public void remove_MouseMove(__FlexComboBox_MouseMoveEventHandler b) {
+    public void remove_MouseMove(__FlexComboBox_MouseMoveEventHandler handler) {
         lock (this) {
-            int c = m_aEventSinkHelpers?.Count ?? 0;
-            int d = 0;
-            if (0 < c) {
+            int count = m_aEventSinkHelpers?.Count ?? 0;
+            int index = 0;
+            if (0 < count) {
                 do {
-                    __FlexComboBox_SinkHelper e = (__FlexComboBox_SinkHelper)m_aEventSinkHelpers[d];
-                    if (e.m_MouseMoveDelegate is not null && e.m_MouseMoveDelegate.Equals(b)) {
-                        m_aEventSinkHelpers.RemoveAt(d);
-                        m_ConnectionPoint.Unadvise(e.m_dwCookie);
-                        if (c > 1) {
+                    __FlexComboBox_SinkHelper helper = (__FlexComboBox_SinkHelper)m_aEventSinkHelpers[index];
+                    if (helper.m_MouseMoveDelegate is not null && helper.m_MouseMoveDelegate.Equals(handler)) {
+                        m_aEventSinkHelpers.RemoveAt(index);
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        if (count > 1) {
                             break;
                         } else {
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -417,8 +417,8 @@ internal sealed partial class __FlexComboBox_EventProvider : __FlexComboBox_Even
                             break;
                         }
                     }
-                    d++;
-                } while (d < c);
+                    index++;
+                } while (index < count);
             }
         }
     }
@@ -426,33 +426,33 @@ internal sealed partial class __FlexComboBox_EventProvider : __FlexComboBox_Even
     /// <summary>
     /// Same subscription pattern, for MouseDown.
     /// </summary>
-    public void add_MouseDown(__FlexComboBox_MouseDownEventHandler b) {
+    public void add_MouseDown(__FlexComboBox_MouseDownEventHandler handler) {
         lock (this) {
             if (m_ConnectionPoint is null) {
                 Init();
             }
-            __FlexComboBox_SinkHelper c = new();
-            m_ConnectionPoint.Advise(c, out int d);
-            c.m_dwCookie = d;
-            c.m_MouseDownDelegate = b;
-            m_aEventSinkHelpers.Add(c);
+            __FlexComboBox_SinkHelper helper = new();
+            m_ConnectionPoint.Advise(helper, out int cookie);
+            helper.m_dwCookie = cookie;
+            helper.m_MouseDownDelegate = handler;
+            m_aEventSinkHelpers.Add(helper);
         }
     }
 
     /// <summary>
     /// Same removal rules, applied to the MouseDown delegate.
     /// </summary>
-    public void remove_MouseDown(__FlexComboBox_MouseDownEventHandler b) {
+    public void remove_MouseDown(__FlexComboBox_MouseDownEventHandler handler) {
         lock (this) {
-            int c = m_aEventSinkHelpers?.Count ?? 0;
-            int d = 0;
-            if (0 < c) {
+            int count = m_aEventSinkHelpers?.Count ?? 0;
+            int index = 0;
+            if (0 < count) {
                 do {
-                    __FlexComboBox_SinkHelper e = (__FlexComboBox_SinkHelper)m_aEventSinkHelpers[d];
-                    if (e.m_MouseDownDelegate is not null && e.m_MouseDownDelegate.Equals(b)) {
-                        m_aEventSinkHelpers.RemoveAt(d);
-                        m_ConnectionPoint.Unadvise(e.m_dwCookie);
-                        if (c > 1) {
+                    __FlexComboBox_SinkHelper helper = (__FlexComboBox_SinkHelper)m_aEventSinkHelpers[index];
+                    if (helper.m_MouseDownDelegate is not null && helper.m_MouseDownDelegate.Equals(handler)) {
+                        m_aEventSinkHelpers.RemoveAt(index);
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        if (count > 1) {
                             break;
                         } else {
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -461,8 +461,8 @@ internal sealed partial class __FlexComboBox_EventProvider : __FlexComboBox_Even
                             break;
                         }
                     }
-                    d++;
-                } while (d < c);
+                    index++;
+                } while (index < count);
             }
         }
     }
@@ -470,33 +470,33 @@ internal sealed partial class __FlexComboBox_EventProvider : __FlexComboBox_Even
     /// <summary>
     /// Same subscription pattern, for KeyUp.
     /// </summary>
-    public void add_KeyUp(__FlexComboBox_KeyUpEventHandler b) {
+    public void add_KeyUp(__FlexComboBox_KeyUpEventHandler handler) {
         lock (this) {
             if (m_ConnectionPoint is null) {
                 Init();
             }
-            __FlexComboBox_SinkHelper c = new();
-            m_ConnectionPoint.Advise(c, out int d);
-            c.m_dwCookie = d;
-            c.m_KeyUpDelegate = b;
-            m_aEventSinkHelpers.Add(c);
+            __FlexComboBox_SinkHelper helper = new();
+            m_ConnectionPoint.Advise(helper, out int cookie);
+            helper.m_dwCookie = cookie;
+            helper.m_KeyUpDelegate = handler;
+            m_aEventSinkHelpers.Add(helper);
         }
     }
 
     /// <summary>
     /// Same removal rules, applied to the KeyUp delegate.
     /// </summary>
-    public void remove_KeyUp(__FlexComboBox_KeyUpEventHandler b) {
+    public void remove_KeyUp(__FlexComboBox_KeyUpEventHandler handler) {
         lock (this) {
-            int c = m_aEventSinkHelpers?.Count ?? 0;
-            int d = 0;
-            if (0 < c) {
+            int count = m_aEventSinkHelpers?.Count ?? 0;
+            int index = 0;
+            if (0 < count) {
                 do {
-                    __FlexComboBox_SinkHelper e = (__FlexComboBox_SinkHelper)m_aEventSinkHelpers[d];
-                    if (e.m_KeyUpDelegate is not null && e.m_KeyUpDelegate.Equals(b)) {
-                        m_aEventSinkHelpers.RemoveAt(d);
-                        m_ConnectionPoint.Unadvise(e.m_dwCookie);
-                        if (c > 1) {
+                    __FlexComboBox_SinkHelper helper = (__FlexComboBox_SinkHelper)m_aEventSinkHelpers[index];
+                    if (helper.m_KeyUpDelegate is not null && helper.m_KeyUpDelegate.Equals(handler)) {
+                        m_aEventSinkHelpers.RemoveAt(index);
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        if (count > 1) {
                             break;
                         } else {
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -505,8 +505,8 @@ internal sealed partial class __FlexComboBox_EventProvider : __FlexComboBox_Even
                             break;
                         }
                     }
-                    d++;
-                } while (d < c);
+                    index++;
+                } while (index < count);
             }
         }
     }
@@ -514,33 +514,33 @@ internal sealed partial class __FlexComboBox_EventProvider : __FlexComboBox_Even
     /// <summary>
     /// Same subscription pattern, for KeyPress.
     /// </summary>
-    public void add_KeyPress(__FlexComboBox_KeyPressEventHandler b) {
+    public void add_KeyPress(__FlexComboBox_KeyPressEventHandler handler) {
         lock (this) {
             if (m_ConnectionPoint is null) {
                 Init();
             }
-            __FlexComboBox_SinkHelper c = new();
-            m_ConnectionPoint.Advise(c, out int d);
-            c.m_dwCookie = d;
-            c.m_KeyPressDelegate = b;
-            m_aEventSinkHelpers.Add(c);
+            __FlexComboBox_SinkHelper helper = new();
+            m_ConnectionPoint.Advise(helper, out int cookie);
+            helper.m_dwCookie = cookie;
+            helper.m_KeyPressDelegate = handler;
+            m_aEventSinkHelpers.Add(helper);
         }
     }
 
     /// <summary>
     /// Same removal rules, applied to the KeyPress delegate.
     /// </summary>
-    public void remove_KeyPress(__FlexComboBox_KeyPressEventHandler b) {
+    public void remove_KeyPress(__FlexComboBox_KeyPressEventHandler handler) {
         lock (this) {
-            int c = m_aEventSinkHelpers?.Count ?? 0;
-            int d = 0;
-            if (0 < c) {
+            int count = m_aEventSinkHelpers?.Count ?? 0;
+            int index = 0;
+            if (0 < count) {
                 do {
-                    __FlexComboBox_SinkHelper e = (__FlexComboBox_SinkHelper)m_aEventSinkHelpers[d];
-                    if (e.m_KeyPressDelegate is not null && e.m_KeyPressDelegate.Equals(b)) {
-                        m_aEventSinkHelpers.RemoveAt(d);
-                        m_ConnectionPoint.Unadvise(e.m_dwCookie);
-                        if (c > 1) {
+                    __FlexComboBox_SinkHelper helper = (__FlexComboBox_SinkHelper)m_aEventSinkHelpers[index];
+                    if (helper.m_KeyPressDelegate is not null && helper.m_KeyPressDelegate.Equals(handler)) {
+                        m_aEventSinkHelpers.RemoveAt(index);
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        if (count > 1) {
                             break;
                         } else {
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -549,8 +549,8 @@ internal sealed partial class __FlexComboBox_EventProvider : __FlexComboBox_Even
                             break;
                         }
                     }
-                    d++;
-                } while (d < c);
+                    index++;
+                } while (index < count);
             }
         }
     }
@@ -558,33 +558,33 @@ internal sealed partial class __FlexComboBox_EventProvider : __FlexComboBox_Even
     /// <summary>
     /// Same subscription pattern, for KeyDown.
     /// </summary>
-    public void add_KeyDown(__FlexComboBox_KeyDownEventHandler b) {
+    public void add_KeyDown(__FlexComboBox_KeyDownEventHandler handler) {
         lock (this) {
             if (m_ConnectionPoint is null) {
                 Init();
             }
-            __FlexComboBox_SinkHelper c = new();
-            m_ConnectionPoint.Advise(c, out int d);
-            c.m_dwCookie = d;
-            c.m_KeyDownDelegate = b;
-            m_aEventSinkHelpers.Add(c);
+            __FlexComboBox_SinkHelper helper = new();
+            m_ConnectionPoint.Advise(helper, out int cookie);
+            helper.m_dwCookie = cookie;
+            helper.m_KeyDownDelegate = handler;
+            m_aEventSinkHelpers.Add(helper);
         }
     }
 
     /// <summary>
     /// Same removal rules, applied to the KeyDown delegate.
     /// </summary>
-    public void remove_KeyDown(__FlexComboBox_KeyDownEventHandler b) {
+    public void remove_KeyDown(__FlexComboBox_KeyDownEventHandler handler) {
         lock (this) {
-            int c = m_aEventSinkHelpers?.Count ?? 0;
-            int d = 0;
-            if (0 < c) {
+            int count = m_aEventSinkHelpers?.Count ?? 0;
+            int index = 0;
+            if (0 < count) {
                 do {
-                    __FlexComboBox_SinkHelper e = (__FlexComboBox_SinkHelper)m_aEventSinkHelpers[d];
-                    if (e.m_KeyDownDelegate is not null && e.m_KeyDownDelegate.Equals(b)) {
-                        m_aEventSinkHelpers.RemoveAt(d);
-                        m_ConnectionPoint.Unadvise(e.m_dwCookie);
-                        if (c > 1) {
+                    __FlexComboBox_SinkHelper helper = (__FlexComboBox_SinkHelper)m_aEventSinkHelpers[index];
+                    if (helper.m_KeyDownDelegate is not null && helper.m_KeyDownDelegate.Equals(handler)) {
+                        m_aEventSinkHelpers.RemoveAt(index);
+                        m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        if (count > 1) {
                             break;
                         } else {
                             System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -593,8 +593,8 @@ internal sealed partial class __FlexComboBox_EventProvider : __FlexComboBox_Even
                             break;
                         }
                     }
-                    d++;
-                } while (d < c);
+                    index++;
+                } while (index < count);
             }
         }
     }
@@ -603,7 +603,7 @@ internal sealed partial class __FlexComboBox_EventProvider : __FlexComboBox_Even
     /// The cast throws InvalidCastException if the object does not expose a connection point
     /// container. No connection point is looked up here; that waits for the first add.
     /// </summary>
-    public __FlexComboBox_EventProvider(object b) => m_ConnectionPointContainer = (System.Runtime.InteropServices.UCOMIConnectionPointContainer)b;
+    public __FlexComboBox_EventProvider(object pObject) => m_ConnectionPointContainer = (System.Runtime.InteropServices.UCOMIConnectionPointContainer)pObject;
 
     /// <summary>
     /// Runs the finalization logic directly and then suppresses the finalizer, so that cleanup does

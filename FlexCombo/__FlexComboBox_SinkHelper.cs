@@ -53,11 +53,11 @@ namespace FlexCombo
         /// Arguments are passed by reference, so a handler can change the values the control sees
         /// after the event returns. The same holds for every event below that takes arguments.
         /// </summary>
-        public void PopUpItemsClick(ref short b, ref int c)
+        public void PopUpItemsClick(ref short menuIndex, ref int listItem)
         {
             if (this.m_PopUpItemsClickDelegate != null)
             {
-                this.m_PopUpItemsClickDelegate(ref b, ref c);
+                this.m_PopUpItemsClickDelegate(ref menuIndex, ref listItem);
             }
         }
 
@@ -65,22 +65,22 @@ namespace FlexCombo
         /// The array is passed by reference, so a handler may replace it entirely, not just edit
         /// its elements.
         /// </summary>
-        public void PopUpItems(ref Array b, ref int c)
+        public void PopUpItems(ref Array menuItemsArray, ref int listItem)
         {
             if (this.m_PopUpItemsDelegate != null)
             {
-                this.m_PopUpItemsDelegate(ref b, ref c);
+                this.m_PopUpItemsDelegate(ref menuItemsArray, ref listItem);
             }
         }
 
         /// <summary>
-        /// A handler can set b to pass a result back to the control.
+        /// A handler can set cancel to pass a result back to the control.
         /// </summary>
-        public void ButtonClick(ref bool b)
+        public void ButtonClick(ref bool cancel)
         {
             if (this.m_ButtonClickDelegate != null)
             {
-                this.m_ButtonClickDelegate(ref b);
+                this.m_ButtonClickDelegate(ref cancel);
             }
         }
 
@@ -108,51 +108,51 @@ namespace FlexCombo
             }
         }
 
-        public void MouseUp(ref short b, ref short c, ref float d, ref float e)
+        public void MouseUp(ref short button, ref short shift, ref float x, ref float y)
         {
             if (this.m_MouseUpDelegate != null)
             {
-                this.m_MouseUpDelegate(ref b, ref c, ref d, ref e);
+                this.m_MouseUpDelegate(ref button, ref shift, ref x, ref y);
             }
         }
 
-        public void MouseMove(ref short b, ref short c, ref float d, ref float e, ref string f)
+        public void MouseMove(ref short button, ref short shift, ref float x, ref float y, ref string listItem)
         {
             if (this.m_MouseMoveDelegate != null)
             {
-                this.m_MouseMoveDelegate(ref b, ref c, ref d, ref e, ref f);
+                this.m_MouseMoveDelegate(ref button, ref shift, ref x, ref y, ref listItem);
             }
         }
 
-        public void MouseDown(ref short b, ref short c, ref float d, ref float e)
+        public void MouseDown(ref short button, ref short shift, ref float x, ref float y)
         {
             if (this.m_MouseDownDelegate != null)
             {
-                this.m_MouseDownDelegate(ref b, ref c, ref d, ref e);
+                this.m_MouseDownDelegate(ref button, ref shift, ref x, ref y);
             }
         }
 
-        public void KeyUp(ref short b, ref short c)
+        public void KeyUp(ref short keyCode, ref short shift)
         {
             if (this.m_KeyUpDelegate != null)
             {
-                this.m_KeyUpDelegate(ref b, ref c);
+                this.m_KeyUpDelegate(ref keyCode, ref shift);
             }
         }
 
-        public void KeyPress(ref short b)
+        public void KeyPress(ref short keyAscii)
         {
             if (this.m_KeyPressDelegate != null)
             {
-                this.m_KeyPressDelegate(ref b);
+                this.m_KeyPressDelegate(ref keyAscii);
             }
         }
 
-        public void KeyDown(ref short b, ref short c)
+        public void KeyDown(ref short keyCode, ref short shift)
         {
             if (this.m_KeyDownDelegate != null)
             {
-                this.m_KeyDownDelegate(ref b, ref c);
+                this.m_KeyDownDelegate(ref keyCode, ref shift);
             }
         }
     }
