@@ -9,8 +9,8 @@ namespace ProgBarCtl
     [ComImport]
     [DefaultMember("Value")]
     [Guid("AE5D15F2-93F4-46F7-88B2-31AAE3BA29AA")]
-    [TypeLibType((short)32)]
-    [ClassInterface((short)0)]
+    [TypeLibType(TypeLibTypeFlags.FControl)]
+    [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("ProgBarCtl.__ProgressBar\0\0")]
     public class ProgressBarClass : _ProgressBar, ProgressBar, __ProgressBar_Event
     {

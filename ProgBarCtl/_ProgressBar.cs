@@ -8,7 +8,7 @@ namespace ProgBarCtl
     [ComImport]
     [DefaultMember("Value")]
     [Guid("7E79789A-EF35-4A4C-ADDE-4941D07804E8")]
-    [TypeLibType((short)4304)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface _ProgressBar
     {
         /// <summary>

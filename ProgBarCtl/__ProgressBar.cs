@@ -7,8 +7,8 @@ namespace ProgBarCtl
 
     [ComImport]
     [Guid("51623B3F-3D73-4BAF-A43C-A710DBF0C59A")]
-    [TypeLibType((short)4240)]
-    [InterfaceType((short)2)]
+    [TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface __ProgressBar
     {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]

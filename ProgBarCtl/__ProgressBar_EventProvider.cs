@@ -9,12 +9,12 @@ namespace ProgBarCtl
         private global::System.Runtime.InteropServices.UCOMIConnectionPoint m_ConnectionPoint;
         private void Init()
         {
-            global::System.Runtime.InteropServices.UCOMIConnectionPoint tmp = default(global::System.Runtime.InteropServices.UCOMIConnectionPoint);
-            global::System.Guid g;
-            g = new global::System.Guid(new byte[] { 0x3f, 0x3b, 0x62, 0x51, 0x73, 0x3d, 0xaf, 0x4b, 0xa4, 0x3c, 
+            global::System.Runtime.InteropServices.UCOMIConnectionPoint connectionPoint = default(global::System.Runtime.InteropServices.UCOMIConnectionPoint);
+            global::System.Guid iid;
+            iid = new global::System.Guid(new byte[] { 0x3f, 0x3b, 0x62, 0x51, 0x73, 0x3d, 0xaf, 0x4b, 0xa4, 0x3c, 
                 0xa7, 0x10, 0xdb, 0xf0, 0xc5, 0x9a });
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
-            this.m_ConnectionPoint = (global::System.Runtime.InteropServices.UCOMIConnectionPoint)tmp;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out connectionPoint);
+            this.m_ConnectionPoint = connectionPoint;
             this.m_aEventSinkHelpers = new global::System.Collections.ArrayList();
         }
         #endregion
