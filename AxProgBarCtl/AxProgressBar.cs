@@ -466,9 +466,7 @@ namespace AxProgBarCtl
                 {
 			throw new InvalidActiveXStateException("TextColor", ActiveXInvokeKind.PropertyGet);
                 }
-                // The control's value is cast to uint before conversion, so the getter and setter
-                // round-trip through the same OLE colour form.
-                return AxHost.GetColorFromOleColor((uint)ocx.TextColor);
+                return AxHost.GetColorFromOleColor(ocx.TextColor);
             }
             set
             {
@@ -476,7 +474,7 @@ namespace AxProgBarCtl
                 {
 			throw new InvalidActiveXStateException("TextColor", ActiveXInvokeKind.PropertySet);
                 }
-                ocx.TextColor = (uint)AxHost.GetOleColorFromColor(value);
+                ocx.TextColor = AxHost.GetOleColorFromColor(value);
             }
         }
 
@@ -491,7 +489,7 @@ namespace AxProgBarCtl
                 {
 			throw new InvalidActiveXStateException("TextBkColor", ActiveXInvokeKind.PropertyGet);
                 }
-                return AxHost.GetColorFromOleColor((uint)ocx.TextBkColor);
+                return AxHost.GetColorFromOleColor(ocx.TextBkColor);
             }
             set
             {
@@ -499,7 +497,7 @@ namespace AxProgBarCtl
                 {
 			throw new InvalidActiveXStateException("TextBkColor", ActiveXInvokeKind.PropertySet);
                 }
-                ocx.TextBkColor = (uint)AxHost.GetOleColorFromColor(value);
+                ocx.TextBkColor = AxHost.GetOleColorFromColor(value);
             }
         }
 
