@@ -903,19 +903,16 @@ namespace AxFlexCombo
             // The array must have exactly as many slots as the interface method has parameters,
             // one for sWhat2Scan and one for lStartPos. A different count makes MethodInfo.Invoke
             // throw a parameter count mismatch.
-            var lStartPosParamIndexAccess = new object[2];
-            lStartPosParamIndexAccess[0] = sWhat2Scan;
-            lStartPosParamIndexAccess[1] = Type.Missing;
-            object[] paramOrder;
-            paramOrder = lStartPosParamIndexAccess;
+            var paramOrder = new object[2];
+            paramOrder[0] = sWhat2Scan;
+            paramOrder[1] = Type.Missing;
 
             Type interf = typeof(_FlexComboBox);
             System.Reflection.MethodInfo methInfo = interf.GetMethod("aScan");
             // Because the call is made through reflection, an error raised by the COM control
             // arrives wrapped in a TargetInvocationException, not as the COMException a direct
             // call would give. The int cast assumes that aScan returns int.
-            int result = (int)methInfo.Invoke(ocx, paramOrder);
-            return result;
+            return (int)methInfo.Invoke(ocx, paramOrder);
         }
         /// <summary>
         /// lStartPos is passed by reference, so the control may write a new position back into the
@@ -976,18 +973,15 @@ namespace AxFlexCombo
             // There must be eight slots, in the same order as the parameters of the full AddItem
             // overload. Adding or removing a parameter there means this array has to change too,
             // or Invoke will throw.
-            var AddItem5_8ParamIndexAccess = new object[8];
-            AddItem5_8ParamIndexAccess[0] = sListItem;
-            AddItem5_8ParamIndexAccess[1] = Type.Missing;
-            AddItem5_8ParamIndexAccess[2] = Type.Missing;
-            AddItem5_8ParamIndexAccess[3] = Type.Missing;
-            AddItem5_8ParamIndexAccess[4] = Type.Missing;
-            AddItem5_8ParamIndexAccess[5] = Type.Missing;
-            AddItem5_8ParamIndexAccess[6] = Type.Missing;
-            AddItem5_8ParamIndexAccess[7] = Type.Missing;
-
-            object[] paramOrder;
-            paramOrder = AddItem5_8ParamIndexAccess;
+            var paramOrder = new object[8];
+            paramOrder[0] = sListItem;
+            paramOrder[1] = Type.Missing;
+            paramOrder[2] = Type.Missing;
+            paramOrder[3] = Type.Missing;
+            paramOrder[4] = Type.Missing;
+            paramOrder[5] = Type.Missing;
+            paramOrder[6] = Type.Missing;
+            paramOrder[7] = Type.Missing;
 
             Type interf = typeof(_FlexComboBox);
             // GetMethod by name resolves to the single AddItem on the interface. The wrapper's two
