@@ -1,7 +1,5 @@
 namespace AxFlexCombo
 {
-    using System;
-
     /// <summary>
     ///		Delegate declaration.
     /// </summary>

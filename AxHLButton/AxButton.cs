@@ -1,13 +1,10 @@
 using System;
 using System.Drawing;
 using System.Runtime.InteropServices;
-using System.Security;
 using System.ComponentModel;
 using System.Windows.Forms;
-using System.Windows.Forms.Design;
 using stdole;
 using Font = System.Drawing.Font;
-using AxHLButton;
 using HLButton;
 
 namespace AxHLButton

@@ -1,6 +1,4 @@
 namespace AxProgBarCtl {
-using System.Windows.Forms;
-
 
     /// <include file='doc\AxProgressBar.uex' path='docs/doc[@for="AxProgressBarEventMulticaster"]/*' />
     public class AxProgressBarEventMulticaster : ProgBarCtl.__ProgressBar  {
