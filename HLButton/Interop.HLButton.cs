@@ -33,7 +33,6 @@ namespace HLButton
 			if (m_MouseUpDelegate != null)
 			{
 				m_MouseUpDelegate(ref button, ref shift, ref x, ref y);
-				return;
 			}
 		}
 
@@ -42,7 +41,6 @@ namespace HLButton
 			if (m_MouseMoveDelegate != null)
 			{
 				m_MouseMoveDelegate(ref button, ref shift, ref x, ref y);
-				return;
 			}
 		}
 
@@ -51,7 +49,6 @@ namespace HLButton
 			if (m_MouseDownDelegate != null)
 			{
 				m_MouseDownDelegate(ref button, ref shift, ref x, ref y);
-				return;
 			}
 		}
 
@@ -64,7 +61,6 @@ namespace HLButton
 			if (m_ClickSunkenDelegate != null)
 			{
 				m_ClickSunkenDelegate();
-				return;
 			}
 		}
 
@@ -73,7 +69,6 @@ namespace HLButton
 			if (m_ClickDelegate != null)
 			{
 				m_ClickDelegate();
-				return;
 			}
 		}
 
@@ -85,7 +80,6 @@ namespace HLButton
 			m_MouseDownDelegate = null;
 			m_ClickSunkenDelegate = null;
 			m_ClickDelegate = null;
-			return;
 		}
 
 	}

@@ -34,7 +34,6 @@ namespace ProgBarCtl
             if (m_TileClickDelegate != null)
             {
                 m_TileClickDelegate(TileNumber, TileCount, Button);
-                return;
             }
         }
     }
