@@ -140,4 +140,18 @@ public class FlexComboTests
         }
         Assert.Equal(1, changes);
     }
+
+    [Fact]
+    public void DisposeUnadvisesEverySinkStillHeld()
+    {
+        var control = Control();
+        var provider = new __FlexComboBox_EventProvider(control);
+        __FlexComboBox_Event events = provider;
+        events.Click += () => { };
+        events.Change += () => { };
+
+        provider.Dispose();
+
+        Assert.Empty(control.Sinks);
+    }
 }
